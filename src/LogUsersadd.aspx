@@ -3,6 +3,9 @@
 <script language="javascript">
 <!--
 var LogUsers_add = new ew_Form("LogUsers_add");
+function LogUsers_add_Validate(fobj) {
+	return true; // no LogUsers field is required
+}
 LogUsers_add.ValidateRequired = true; // uses JavaScript validation
 //-->
 </script>
