@@ -25,6 +25,17 @@ post LogUsersadd.aspx -d x_DateTime=someday -d x_User=bob
 check "a date that is not a date inserts nothing, keeps what was typed" '[ $(q "SELECT COUNT(*) FROM LogUsers") = $n ] &&
 	has "Add failed" && has "value=\"someday\"" && has "value=\"bob\""'
 
+n=$(q 'SELECT COUNT(*) FROM Language')
+post zLanguageadd.aspx -d x_LanguageName=English -d x_LanguageCode=en -d x_Description=Default -d x_LanguageIcon=en.png
+check "a language is added" '[ "$(q "SELECT (SELECT COUNT(*) FROM Language) - $n, LanguageName, LanguageCode, Description, LanguageIcon
+	FROM Language ORDER BY LanguageID DESC LIMIT 1")" = "1|English|en|Default|en.png" ] &&
+	has "View: Language" && has "Add succeeded" && has "alert(\"Language Name\")"'
+
+n=$(q 'SELECT COUNT(*) FROM Language')
+post zLanguageadd.aspx -d x_LanguageName= -d x_LanguageCode=fr
+check "a language with no name inserts nothing" '[ $(q "SELECT COUNT(*) FROM Language") = $n ] &&
+	has "Add failed" && has "value=\"fr\""'
+
 check "App_Data is not served" '[ $(curl -s -o /dev/null -w "%{http_code}" $url/App_Data/db.sqlite) = 404 ]'
 
 ./start.sh stop

@@ -4,7 +4,6 @@
 
 <asp:Content ID="Content" ContentPlaceHolderID="Content" Runat="Server">
 <script language="JavaScript" type="text/javascript">
-<!--
 var zLanguage_add = new ew_Form("zLanguage_add");
 function zLanguage_add_Validate(fobj) {
 	if (!zLanguage_add.ValidateRequired)
@@ -18,7 +17,6 @@ function zLanguage_add_Validate(fobj) {
 	return true;
 }
 zLanguage_add.ValidateRequired = true; // uses JavaScript validation
-//-->
 </script>
 <p class="aspnetmaker"><%= Language.Phrase("Add") %>&nbsp;<%= Language.Phrase("TblTypeVIEW") %><%= zLanguage.TableCaption%></p>
 <p class="aspnetmaker"><a href="<%= zLanguage.ReturnUrl %>"><%= Language.Phrase("GoBack") %></a></p>
